@@ -86,7 +86,7 @@ namespace WADEdit
                     save.Filter = "DotP 2013 Compressed|*.wad";
                     // The archive name defaults to the chosen folder's last segment, e.g.
                     // "...\WADs\MYDECK" suggests "MYDECK".
-                    save.FileName = dialog.SelectedPath.Substring(dialog.SelectedPath.LastIndexOf('\\') + 1);
+                    save.FileName = dialog.SelectedPath.Substring(dialog.SelectedPath.LastIndexOf(IO.Path.DirectorySeparatorChar) + 1);
                     if (save.ShowDialog() == DialogResult.OK)
                     {
                         try
@@ -139,10 +139,10 @@ namespace WADEdit
                         Enabled = false;
                         pnlWorking.Visible = true;
                         Application.DoEvents();
-                        // Keeps the leading backslash: "C:\games\DATA.wad" gives "\DATA.wad".
+                        // Keeps the leading separator: "C:\games\DATA.wad" gives "\DATA.wad".
                         // Dropping the four characters ".wad" then gives "\DATA", the folder
                         // created under WADS.
-                        string dirname = dialog.FileName.Substring(dialog.FileName.LastIndexOf('\\'));
+                        string dirname = dialog.FileName.Substring(dialog.FileName.LastIndexOf(IO.Path.DirectorySeparatorChar));
                         dirname = dirname.Substring(0, dirname.Length - 4);
                         System.IO.Directory.CreateDirectory(WADS + "\\" + dirname);
                         ProcessStartInfo info = new ProcessStartInfo(BINARY + "\\Gibbed.Duels.Unpack.exe")
@@ -195,7 +195,7 @@ namespace WADEdit
                         {
                             if (dirs[z].ToLower().EndsWith(".wad"))
                             {
-                                string dirname = dirs[z].Substring(dirs[z].LastIndexOf('\\'));
+                                string dirname = dirs[z].Substring(dirs[z].LastIndexOf(IO.Path.DirectorySeparatorChar));
                                 dirname = dirname.Substring(0, dirname.Length - 4);
                                 System.IO.Directory.CreateDirectory(WADS + "\\" + dirname);
                                 ProcessStartInfo info = new ProcessStartInfo(BINARY + "\\Gibbed.Duels.Unpack.exe")
@@ -238,7 +238,7 @@ namespace WADEdit
                 dialog.Filter = "Bitmap Image|*.bmp|PNG Image|*.png|JPEG Image|*.jpg";
                 if (dialog.ShowDialog() == DialogResult.OK)
                 {
-                    string fName = dialog.FileName.Substring(dialog.FileName.LastIndexOf('\\') + 1);
+                    string fName = dialog.FileName.Substring(dialog.FileName.LastIndexOf(IO.Path.DirectorySeparatorChar) + 1);
                     // Drops the last three characters and keeps the dot: "card.png" becomes
                     // "card.", so "tdx" can be appended to find the converter output. The
                     // suggested save name drops the dot too, giving "card".
@@ -265,8 +265,8 @@ namespace WADEdit
                             process.WaitForExit();
                             // The converter gets only the input path and writes next to it under
                             // the same base name; that file is then moved to the chosen name.
-                            if (System.IO.File.Exists(dialog.FileName.Substring(0, dialog.FileName.LastIndexOf('\\')) + "\\" + fName + "tdx"))
-                                System.IO.File.Move(dialog.FileName.Substring(0, dialog.FileName.LastIndexOf('\\')) + "\\" + fName + "tdx", save.FileName);
+                            if (System.IO.File.Exists(dialog.FileName.Substring(0, dialog.FileName.LastIndexOf(IO.Path.DirectorySeparatorChar)) + "\\" + fName + "tdx"))
+                                System.IO.File.Move(dialog.FileName.Substring(0, dialog.FileName.LastIndexOf(IO.Path.DirectorySeparatorChar)) + "\\" + fName + "tdx", save.FileName);
                             else throw new Exception("Converter Error");
                         }
                         catch (Exception ex)
@@ -295,7 +295,7 @@ namespace WADEdit
                 dialog.Filter = "Compressed DotP Image|*.tdx";
                 if (dialog.ShowDialog() == DialogResult.OK)
                 {
-                    string fName = dialog.FileName.Substring(dialog.FileName.LastIndexOf('\\') + 1);
+                    string fName = dialog.FileName.Substring(dialog.FileName.LastIndexOf(IO.Path.DirectorySeparatorChar) + 1);
                     fName = fName.Substring(0, fName.Length - 3);
                     SaveFileDialog save = new SaveFileDialog();
                     save.FileName = fName.Substring(0, fName.Length - 1);
@@ -317,12 +317,12 @@ namespace WADEdit
                             process.Start();
                             process.WaitForExit();
                             // The first of png, jpg and bmp found next to the input is taken.
-                            if (System.IO.File.Exists(dialog.FileName.Substring(0, dialog.FileName.LastIndexOf('\\')) + "\\" + fName + "png"))
-                                System.IO.File.Move(dialog.FileName.Substring(0, dialog.FileName.LastIndexOf('\\')) + "\\" + fName + "png", save.FileName);
-                            else if (System.IO.File.Exists(dialog.FileName.Substring(0, dialog.FileName.LastIndexOf('\\')) + "\\" + fName + "jpg"))
-                                System.IO.File.Move(dialog.FileName.Substring(0, dialog.FileName.LastIndexOf('\\')) + "\\" + fName + "jpg", save.FileName);
-                            else if (System.IO.File.Exists(dialog.FileName.Substring(0, dialog.FileName.LastIndexOf('\\')) + "\\" + fName + "bmp"))
-                                System.IO.File.Move(dialog.FileName.Substring(0, dialog.FileName.LastIndexOf('\\')) + "\\" + fName + "bmp", save.FileName);
+                            if (System.IO.File.Exists(dialog.FileName.Substring(0, dialog.FileName.LastIndexOf(IO.Path.DirectorySeparatorChar)) + "\\" + fName + "png"))
+                                System.IO.File.Move(dialog.FileName.Substring(0, dialog.FileName.LastIndexOf(IO.Path.DirectorySeparatorChar)) + "\\" + fName + "png", save.FileName);
+                            else if (System.IO.File.Exists(dialog.FileName.Substring(0, dialog.FileName.LastIndexOf(IO.Path.DirectorySeparatorChar)) + "\\" + fName + "jpg"))
+                                System.IO.File.Move(dialog.FileName.Substring(0, dialog.FileName.LastIndexOf(IO.Path.DirectorySeparatorChar)) + "\\" + fName + "jpg", save.FileName);
+                            else if (System.IO.File.Exists(dialog.FileName.Substring(0, dialog.FileName.LastIndexOf(IO.Path.DirectorySeparatorChar)) + "\\" + fName + "bmp"))
+                                System.IO.File.Move(dialog.FileName.Substring(0, dialog.FileName.LastIndexOf(IO.Path.DirectorySeparatorChar)) + "\\" + fName + "bmp", save.FileName);
                             else throw new Exception("Converter Error");
                         }
                         catch (Exception ex)
@@ -363,7 +363,7 @@ namespace WADEdit
                 // Only folders whose path ends in "cards", in any case, feed the card list; the
                 // flag is set anew for each subfolder.
                 added = d.ToLower().EndsWith("cards");
-                TreeNode t = new TreeNode(d.Substring(d.LastIndexOf('\\') + 1));
+                TreeNode t = new TreeNode(d.Substring(d.LastIndexOf(IO.Path.DirectorySeparatorChar) + 1));
                 foreach (string f in System.IO.Directory.GetFiles(d))
                 {
                     // The display name is the file name cut at its last underscore, with
@@ -371,8 +371,8 @@ namespace WADEdit
                     // ELVES". When several files reduce to the same name, the first one found is
                     // kept. A name without an underscore makes LastIndexOf return -1, and
                     // Substring throws.
-                    if (added && f.ToLower().EndsWith(".xml")) { string name = f.Substring(f.LastIndexOf('\\') + 1); name = name.Substring(0, name.LastIndexOf('_')); name = name.Replace('_', ' ').Trim(); if (!cards.ContainsKey(name)) cards.Add(name, f); }
-                    t.Nodes.Add(f.Substring(f.LastIndexOf('\\') + 1));
+                    if (added && f.ToLower().EndsWith(".xml")) { string name = f.Substring(f.LastIndexOf(IO.Path.DirectorySeparatorChar) + 1); name = name.Substring(0, name.LastIndexOf('_')); name = name.Replace('_', ' ').Trim(); if (!cards.ContainsKey(name)) cards.Add(name, f); }
+                    t.Nodes.Add(f.Substring(f.LastIndexOf(IO.Path.DirectorySeparatorChar) + 1));
                 }
                 FileLis(d, t);
                 if (root != null) root.Nodes.Add(t); else tvRessources.Nodes.Add(t);
@@ -563,13 +563,13 @@ namespace WADEdit
                             // removed, e.g. "llanowar_elves_1234.xml" becomes
                             // "LLANOWAR_ELVES_1234". Every item in lbxDeck must still be a key in
                             // cards, which UpdateTree rebuilds from disk.
-                            sw.WriteLine("<CARD name=\"" + cards[card].Substring(cards[card].LastIndexOf('\\') + 1).ToUpper().Replace(".XML", "") + "\" deckOrderId=\"" + order.ToString() + "\" />");
+                            sw.WriteLine("<CARD name=\"" + cards[card].Substring(cards[card].LastIndexOf(IO.Path.DirectorySeparatorChar) + 1).ToUpper().Replace(".XML", "") + "\" deckOrderId=\"" + order.ToString() + "\" />");
                             // Duplicate deck entries each get their own CARD line and order id,
                             // but the card file and its resources are copied only once. The copy
                             // precedes CopyRessources for the same reason as in CopyBasics.
-                            if (!System.IO.File.Exists(dir + "\\CARDS\\" + cards[card].Substring(cards[card].LastIndexOf('\\') + 1)))
+                            if (!System.IO.File.Exists(dir + "\\CARDS\\" + cards[card].Substring(cards[card].LastIndexOf(IO.Path.DirectorySeparatorChar) + 1)))
                             {
-                                System.IO.File.Copy(cards[card], dir + "\\CARDS\\" + cards[card].Substring(cards[card].LastIndexOf('\\') + 1), true);
+                                System.IO.File.Copy(cards[card], dir + "\\CARDS\\" + cards[card].Substring(cards[card].LastIndexOf(IO.Path.DirectorySeparatorChar) + 1), true);
                                 CopyRessources(dir, cards[card]);
                             }
                             order++;
@@ -624,10 +624,10 @@ namespace WADEdit
                             // order is not reset after the deck loop, so unlock entries continue
                             // deckOrderId after the last deck card. A 40-card deck makes the first
                             // unlock 40, while unlockOrderId starts at 0.
-                            sw.WriteLine("<CARD name=\"" + cards[card].Substring(cards[card].LastIndexOf('\\') + 1).ToUpper().Replace(".XML", "") + "\" deckOrderId=\"" + order.ToString() + "\" unlockOrderId=\"" + unlock + "\" quantity=\"1\" />");
-                            if (!System.IO.File.Exists(dir + "\\CARDS\\" + cards[card].Substring(cards[card].LastIndexOf('\\') + 1)))
+                            sw.WriteLine("<CARD name=\"" + cards[card].Substring(cards[card].LastIndexOf(IO.Path.DirectorySeparatorChar) + 1).ToUpper().Replace(".XML", "") + "\" deckOrderId=\"" + order.ToString() + "\" unlockOrderId=\"" + unlock + "\" quantity=\"1\" />");
+                            if (!System.IO.File.Exists(dir + "\\CARDS\\" + cards[card].Substring(cards[card].LastIndexOf(IO.Path.DirectorySeparatorChar) + 1)))
                             {
-                                System.IO.File.Copy(cards[card], dir + "\\CARDS\\" + cards[card].Substring(cards[card].LastIndexOf('\\') + 1), true);
+                                System.IO.File.Copy(cards[card], dir + "\\CARDS\\" + cards[card].Substring(cards[card].LastIndexOf(IO.Path.DirectorySeparatorChar) + 1), true);
                                 CopyRessources(dir, cards[card]);
                             }
                             unlock++;
@@ -672,40 +672,40 @@ namespace WADEdit
         {
             // Two levels up from the card file: "...\PACK\CARDS\X.XML" gives "...\PACK", the
             // package whose shared asset folders are copied.
-            string path = file.Substring(0, file.LastIndexOf('\\'));
-            path = path.Substring(0, path.LastIndexOf('\\'));
+            string path = file.Substring(0, file.LastIndexOf(IO.Path.DirectorySeparatorChar));
+            path = path.Substring(0, path.LastIndexOf(IO.Path.DirectorySeparatorChar));
             // Whole shared folders are copied, not only what this card uses. A file already at the
             // destination is kept, so the first package to supply a given name wins.
             if (System.IO.Directory.Exists(path + "\\FUNCTIONS"))
             {
                 foreach (string res in System.IO.Directory.GetFiles(path + "\\FUNCTIONS"))
                 {
-                    if (!System.IO.File.Exists(root + "\\FUNCTIONS\\" + res.Substring(res.LastIndexOf('\\') + 1)))
-                        System.IO.File.Copy(res, root + "\\FUNCTIONS\\" + res.Substring(res.LastIndexOf('\\') + 1), true);
+                    if (!System.IO.File.Exists(root + "\\FUNCTIONS\\" + res.Substring(res.LastIndexOf(IO.Path.DirectorySeparatorChar) + 1)))
+                        System.IO.File.Copy(res, root + "\\FUNCTIONS\\" + res.Substring(res.LastIndexOf(IO.Path.DirectorySeparatorChar) + 1), true);
                 }
             }
             if (System.IO.Directory.Exists(path + "\\SOUNDS"))
             {
                 foreach (string res in System.IO.Directory.GetFiles(path + "\\SOUNDS"))
                 {
-                    if (!System.IO.File.Exists(root + "\\SOUNDS\\" + res.Substring(res.LastIndexOf('\\') + 1)))
-                        System.IO.File.Copy(res, root + "\\SOUNDS\\" + res.Substring(res.LastIndexOf('\\') + 1), true);
+                    if (!System.IO.File.Exists(root + "\\SOUNDS\\" + res.Substring(res.LastIndexOf(IO.Path.DirectorySeparatorChar) + 1)))
+                        System.IO.File.Copy(res, root + "\\SOUNDS\\" + res.Substring(res.LastIndexOf(IO.Path.DirectorySeparatorChar) + 1), true);
                 }
             }
             if (System.IO.Directory.Exists(path + "\\SPECIALFX\\EMITTERS"))
             {
                 foreach (string res in System.IO.Directory.GetFiles(path + "\\SPECIALFX\\EMITTERS"))
                 {
-                    if (!System.IO.File.Exists(root + "\\SPECIALFX\\EMITTERS\\" + res.Substring(res.LastIndexOf('\\') + 1)))
-                        System.IO.File.Copy(res, root + "\\SPECIALFX\\EMITTERS\\" + res.Substring(res.LastIndexOf('\\') + 1), true);
+                    if (!System.IO.File.Exists(root + "\\SPECIALFX\\EMITTERS\\" + res.Substring(res.LastIndexOf(IO.Path.DirectorySeparatorChar) + 1)))
+                        System.IO.File.Copy(res, root + "\\SPECIALFX\\EMITTERS\\" + res.Substring(res.LastIndexOf(IO.Path.DirectorySeparatorChar) + 1), true);
                 }
             }
             if (System.IO.Directory.Exists(path + "\\SPECIALFX\\SPECIALFX"))
             {
                 foreach (string res in System.IO.Directory.GetFiles(path + "\\SPECIALFX\\SPECIALFX"))
                 {
-                    if (!System.IO.File.Exists(root + "\\SPECIALFX\\SPECIALFX\\" + res.Substring(res.LastIndexOf('\\') + 1)))
-                        System.IO.File.Copy(res, root + "\\SPECIALFX\\SPECIALFX\\" + res.Substring(res.LastIndexOf('\\') + 1), true);
+                    if (!System.IO.File.Exists(root + "\\SPECIALFX\\SPECIALFX\\" + res.Substring(res.LastIndexOf(IO.Path.DirectorySeparatorChar) + 1)))
+                        System.IO.File.Copy(res, root + "\\SPECIALFX\\SPECIALFX\\" + res.Substring(res.LastIndexOf(IO.Path.DirectorySeparatorChar) + 1), true);
                 }
             }
             // The deck file names "locked" as its deck_box_image_locked; this copies a LOCKED.TDX
@@ -736,17 +736,17 @@ namespace WADEdit
         {
             // Cleared at the start of each Create run and set once enough land files are in place.
             if (basicCopied) return;
-            string path = file.Substring(0, file.LastIndexOf('\\'));
-            path = path.Substring(0, path.LastIndexOf('\\'));
+            string path = file.Substring(0, file.LastIndexOf(IO.Path.DirectorySeparatorChar));
+            path = path.Substring(0, path.LastIndexOf(IO.Path.DirectorySeparatorChar));
             int counter = 0;
             foreach (string res in System.IO.Directory.GetFiles(path + "\\CARDS"))
             {
-                string content = res.Substring(res.LastIndexOf('\\') + 1).ToLower();
+                string content = res.Substring(res.LastIndexOf(IO.Path.DirectorySeparatorChar) + 1).ToLower();
                 if (content.StartsWith("forest_") || content.StartsWith("island_") || content.StartsWith("mountain_") || content.StartsWith("swamp_") || content.StartsWith("plains_"))
                 {
-                    if (!System.IO.File.Exists(root + "\\CARDS\\" + res.Substring(res.LastIndexOf('\\') + 1)))
+                    if (!System.IO.File.Exists(root + "\\CARDS\\" + res.Substring(res.LastIndexOf(IO.Path.DirectorySeparatorChar) + 1)))
                     {
-                        System.IO.File.Copy(res, root + "\\CARDS\\" + res.Substring(res.LastIndexOf('\\') + 1), true);
+                        System.IO.File.Copy(res, root + "\\CARDS\\" + res.Substring(res.LastIndexOf(IO.Path.DirectorySeparatorChar) + 1), true);
                         // The land file is copied before CopyRessources runs, because
                         // CopyRessources calls CopyBasics again while basicCopied is still false.
                         // The nested pass finds this file already present and moves on to the next
