@@ -484,7 +484,10 @@ namespace WADEdit
         private void button1_Click(object sender, EventArgs e)
         {
             if (MessageBox.Show("Do you realy want to clear all entrys?", "", MessageBoxButtons.YesNo) == DialogResult.Yes)
+            {
                 lbxDeck.Items.Clear();
+                lbxCardCount.Text = lbxDeck.Items.Count.ToString();
+            }
         }
 
         private void createToolStripMenuItem_Click(object sender, EventArgs e)
@@ -859,7 +862,10 @@ namespace WADEdit
         private void btnClearUnlocks_Click(object sender, EventArgs e)
         {
             if (MessageBox.Show("Do you realy want to clear all entrys?", "", MessageBoxButtons.YesNo) == DialogResult.Yes)
+            {
                 lbxUnlock.Items.Clear();
+                lblUnlockCount.Text = lbxUnlock.Items.Count.ToString();
+            }
         }
     }
 }
