@@ -1,6 +1,7 @@
 // Stand-in for the outside archive packer "Gibbed.Duels.Pack.exe <folder> <file.wad>":
 // writes every file under the folder, sub-folders and relative paths kept, into one
 // archive, a zip made with SharpZipLib.
+using System.Runtime.CompilerServices;
 using ICSharpCode.SharpZipLib.Zip;
 
 namespace Stubs
@@ -9,7 +10,14 @@ namespace Stubs
     {
         static void Main(string[] args)
         {
-            new FastZip().CreateZip(args[1], args[0], true, null);
+            Libraries.LoadBesideProgram();
+            Pack(args[0], args[1]);
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        static void Pack(string folder, string file)
+        {
+            new FastZip().CreateZip(file, folder, true, null);
         }
     }
 }
