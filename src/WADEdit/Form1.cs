@@ -742,7 +742,7 @@ namespace WADEdit
             string path = file.Substring(0, file.LastIndexOf(IO.Path.DirectorySeparatorChar));
             path = path.Substring(0, path.LastIndexOf(IO.Path.DirectorySeparatorChar));
             int counter = 0;
-            foreach (string res in System.IO.Directory.GetFiles(path + "\\CARDS"))
+            foreach (string res in System.IO.Directory.GetFiles(IO.Path.Combine(path, "CARDS")))
             {
                 string content = res.Substring(res.LastIndexOf(IO.Path.DirectorySeparatorChar) + 1).ToLower();
                 if (content.StartsWith("forest_") || content.StartsWith("island_") || content.StartsWith("mountain_") || content.StartsWith("swamp_") || content.StartsWith("plains_"))
