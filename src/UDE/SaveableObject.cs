@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Reflection;
 using System.Runtime.Serialization;
 using System.Runtime.Serialization.Formatters.Binary;
 
@@ -43,6 +44,7 @@ namespace UDE
 		{
 			// deserialize data object
 			IFormatter formatter = new BinaryFormatter();
+			formatter.Binder = new FieldTypesBinder();
 			object obj = formatter.Deserialize(stream);
 			return (T)obj;
 		}
@@ -50,25 +52,51 @@ namespace UDE
 		public static void SaveToFile(object obj, string file)
 		{
 			Stream stream = new FileStream(file, FileMode.Create);
-
-			// serialize data object
-			IFormatter formatter = new BinaryFormatter();
-			formatter.Serialize(stream, obj);
-
-			stream.Close();
+			try
+			{
+				// serialize data object
+				IFormatter formatter = new BinaryFormatter();
+				formatter.Serialize(stream, obj);
+			}
+			finally
+			{
+				stream.Close();
+			}
 		}
 
 		public static T LoadFromFile(string file)
 		{
 			Stream stream = new FileStream(file, FileMode.Open);
-
-			// deserialize data object
-			IFormatter formatter = new BinaryFormatter();
-			object obj = formatter.Deserialize(stream);
-			stream.Close();
+			object obj;
+			try
+			{
+				// deserialize data object
+				IFormatter formatter = new BinaryFormatter();
+				formatter.Binder = new FieldTypesBinder();
+				obj = formatter.Deserialize(stream);
+			}
+			finally
+			{
+				stream.Close();
+			}
 
 			return (T)obj;
 		}
 		#endregion
+
+		/// <summary>
+		/// Lets a file name only T and the types of T's fields; any other type stops the load
+		/// before an object of it is made.
+		/// </summary>
+		private sealed class FieldTypesBinder : SerializationBinder
+		{
+			public override Type BindToType(string assemblyName, string typeName)
+			{
+				if (typeName == typeof(T).FullName) return typeof(T);
+				foreach (FieldInfo field in typeof(T).GetFields(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance))
+					if (typeName == field.FieldType.FullName) return field.FieldType;
+				throw new SerializationException("The file holds a type that is not part of " + typeof(T).Name + ": " + typeName);
+			}
+		}
 	}
 }

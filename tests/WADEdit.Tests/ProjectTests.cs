@@ -1,5 +1,7 @@
+using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Runtime.Serialization;
 using Xunit;
 
 namespace WADEdit.Tests
@@ -35,6 +37,28 @@ namespace WADEdit.Tests
             Assert.Equal(saved.Statistics, loaded.Statistics);
             Assert.Equal(new[] { "box", "Elves", "MYPACK", "LLANOWAR_ELVES_1234" }, new[] { loaded.DeckImage, loaded.DeckName, loaded.PackName, loaded.Preview });
             Assert.Equal(1234, loaded.UID);
+        }
+
+        [Serializable]
+        public class OtherObject
+        {
+            public static bool Made;
+
+            [OnDeserialized]
+            private void Mark(StreamingContext context)
+            {
+                Made = true;
+            }
+        }
+
+        [Fact]
+        public void FileHoldingAnotherTypeIsRefusedBeforeItsObjectIsMade()
+        {
+            string file = AddFile("other.wdc", "");
+            UDE.SaveableObject<DeckProject>.SaveToFile(new OtherObject(), file);
+
+            Assert.Throws<SerializationException>(() => UDE.SaveableObject<DeckProject>.LoadFromFile(file));
+            Assert.False(OtherObject.Made);
         }
     }
 }
