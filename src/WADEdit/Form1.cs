@@ -459,6 +459,7 @@ namespace WADEdit
                         if (flag) values[9] += Environment.NewLine + Environment.NewLine + r.Value;
                     }
                 }
+                r.Close();
                 // With three or more texts, slot 9 is the body and slot 8 goes last; with two,
                 // slot 8 is the body. Power and toughness appear only when both are present.
                 txbCardText.Text = values[7] + "\t\t" + values[0] + Environment.NewLine + Environment.NewLine + values[2] + " " + values[3] + "\t\t" + values[6] + Environment.NewLine + Environment.NewLine + (values[9] == null ? values[8] : values[9]) + Environment.NewLine + Environment.NewLine + (values[4] == null || values[5] == null ? "" : values[4] + " | " + values[5] + Environment.NewLine + Environment.NewLine) + (values[9] == null ? "" : values[8]);
@@ -511,6 +512,7 @@ namespace WADEdit
                 dialog.Description = "WAD-Directory creation path";
                 if (dialog.ShowDialog() == DialogResult.OK)
                 {
+                    IO.StreamWriter sw = null;
                     try
                     {
                         Enabled = false;
@@ -554,7 +556,7 @@ namespace WADEdit
                         basicCopied = false;
                         int order = 0;
                         IO.FileStream fs = IO.File.Create(dir + "\\DECKS\\DECK_" + txbDeckName.Text.ToUpper() + ".XML");
-                        IO.StreamWriter sw = new IO.StreamWriter(fs);
+                        sw = new IO.StreamWriter(fs);
                         // The personality attribute must name the file written to AI_PERSONALITIES
                         // below, "D13_" + upper-cased deck name + "_DEFAULT.XML"; both must change
                         // together.
@@ -664,6 +666,8 @@ namespace WADEdit
                     }
                     finally
                     {
+                        // A deck, unlock or AI file that a failure left open is closed here.
+                        if (sw != null) sw.Close();
                         Enabled = true;
                         pnlWorking.Visible = false;
                     }
@@ -732,6 +736,7 @@ namespace WADEdit
                     }
                 }
             }
+            r.Close();
             CopyBasics(root, file);
         }
 
