@@ -56,7 +56,7 @@ namespace WADEdit
             this.btnClearUnlocks = new System.Windows.Forms.Button();
             this.btnClearDeck = new System.Windows.Forms.Button();
             this.lblUnlockCount = new System.Windows.Forms.Label();
-            this.lbxCardCount = new System.Windows.Forms.Label();
+            this.lblCardCount = new System.Windows.Forms.Label();
             this.btnIn = new System.Windows.Forms.Button();
             this.btnOut = new System.Windows.Forms.Button();
             this.btnUnlockIn = new System.Windows.Forms.Button();
@@ -341,7 +341,7 @@ namespace WADEdit
             this.panel2.Controls.Add(this.btnClearUnlocks);
             this.panel2.Controls.Add(this.btnClearDeck);
             this.panel2.Controls.Add(this.lblUnlockCount);
-            this.panel2.Controls.Add(this.lbxCardCount);
+            this.panel2.Controls.Add(this.lblCardCount);
             this.panel2.Controls.Add(this.btnIn);
             this.panel2.Controls.Add(this.btnOut);
             this.panel2.Controls.Add(this.btnUnlockIn);
@@ -381,14 +381,14 @@ namespace WADEdit
             this.lblUnlockCount.Text = "0";
             this.lblUnlockCount.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
-            // lbxCardCount
+            // lblCardCount
             // 
-            this.lbxCardCount.Location = new System.Drawing.Point(4, 55);
-            this.lbxCardCount.Name = "lbxCardCount";
-            this.lbxCardCount.Size = new System.Drawing.Size(27, 14);
-            this.lbxCardCount.TabIndex = 5;
-            this.lbxCardCount.Text = "0";
-            this.lbxCardCount.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.lblCardCount.Location = new System.Drawing.Point(4, 55);
+            this.lblCardCount.Name = "lblCardCount";
+            this.lblCardCount.Size = new System.Drawing.Size(27, 14);
+            this.lblCardCount.TabIndex = 5;
+            this.lblCardCount.Text = "0";
+            this.lblCardCount.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
             // btnIn
             // 
@@ -952,7 +952,7 @@ namespace WADEdit
         private System.Windows.Forms.Label label11;
         private System.Windows.Forms.Label label10;
         private System.Windows.Forms.Label lblUnlockCount;
-        private System.Windows.Forms.Label lbxCardCount;
+        private System.Windows.Forms.Label lblCardCount;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator2;
         private System.Windows.Forms.ToolStripMenuItem saveProjectToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem loadProjectToolStripMenuItem;

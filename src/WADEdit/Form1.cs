@@ -473,13 +473,13 @@ namespace WADEdit
         private void btnIn_Click(object sender, EventArgs e)
         {
             if (lbxCards.SelectedIndex > -1) lbxDeck.Items.Add(lbxCards.Items[lbxCards.SelectedIndex]);
-            lbxCardCount.Text = lbxDeck.Items.Count.ToString();
+            lblCardCount.Text = lbxDeck.Items.Count.ToString();
         }
 
         private void btnOut_Click(object sender, EventArgs e)
         {
             if (lbxDeck.SelectedIndex > -1) lbxDeck.Items.RemoveAt(lbxDeck.SelectedIndex);
-            lbxCardCount.Text = lbxDeck.Items.Count.ToString();
+            lblCardCount.Text = lbxDeck.Items.Count.ToString();
         }
 
         private void button1_Click(object sender, EventArgs e)
@@ -487,7 +487,7 @@ namespace WADEdit
             if (MessageBox.Show("Do you realy want to clear all entrys?", "", MessageBoxButtons.YesNo) == DialogResult.Yes)
             {
                 lbxDeck.Items.Clear();
-                lbxCardCount.Text = lbxDeck.Items.Count.ToString();
+                lblCardCount.Text = lbxDeck.Items.Count.ToString();
             }
         }
 
@@ -842,7 +842,7 @@ namespace WADEdit
                     ndUID.Value = p.UID;
                     lbxUnlock.Items.Clear();
                     foreach (object cs in p.Unlock) lbxUnlock.Items.Add(cs);
-                    lbxCardCount.Text = lbxDeck.Items.Count.ToString();
+                    lblCardCount.Text = lbxDeck.Items.Count.ToString();
                     lblUnlockCount.Text = lbxUnlock.Items.Count.ToString();
                 }
                 catch (Exception ex)

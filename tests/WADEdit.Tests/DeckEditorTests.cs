@@ -39,7 +39,7 @@ namespace WADEdit.Tests
             using (Form1 form = ShowDeckEditor())
             {
                 ListBox cards = Get<ListBox>(form, "lbxCards"), deck = Get<ListBox>(form, "lbxDeck"), unlock = Get<ListBox>(form, "lbxUnlock");
-                Label deckCount = Get<Label>(form, "lbxCardCount"), unlockCount = Get<Label>(form, "lblUnlockCount");
+                Label deckCount = Get<Label>(form, "lblCardCount"), unlockCount = Get<Label>(form, "lblUnlockCount");
                 Button into = Get<Button>(form, "btnIn"), outOf = Get<Button>(form, "btnOut");
                 Button unlockInto = Get<Button>(form, "btnUnlockIn"), unlockOutOf = Get<Button>(form, "btnUnlockOut");
 
