@@ -370,7 +370,7 @@ namespace WADEdit
             this.btnClearDeck.TabIndex = 9;
             this.btnClearDeck.Text = "{}";
             this.btnClearDeck.UseVisualStyleBackColor = true;
-            this.btnClearDeck.Click += new System.EventHandler(this.button1_Click);
+            this.btnClearDeck.Click += new System.EventHandler(this.btnClearDeck_Click);
             // 
             // lblUnlockCount
             // 

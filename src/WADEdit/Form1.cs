@@ -482,7 +482,7 @@ namespace WADEdit
             lblCardCount.Text = lbxDeck.Items.Count.ToString();
         }
 
-        private void button1_Click(object sender, EventArgs e)
+        private void btnClearDeck_Click(object sender, EventArgs e)
         {
             if (MessageBox.Show("Do you realy want to clear all entrys?", "", MessageBoxButtons.YesNo) == DialogResult.Yes)
             {
