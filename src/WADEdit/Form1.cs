@@ -348,11 +348,11 @@ namespace WADEdit
             tvRessources.Nodes.Clear();
             lbxCards.Items.Clear();
             cards.Clear();
-            FileLis(WADS, null);
+            FileList(WADS, null);
             foreach (string card in cards.Keys) lbxCards.Items.Add(card);
         }
 
-        public void FileLis(string sDir, TreeNode root)
+        public void FileList(string sDir, TreeNode root)
         {
             bool added = false;
             // Only the files of subfolders get nodes; files lying directly in sDir, including
@@ -374,7 +374,7 @@ namespace WADEdit
                     if (added && f.ToLower().EndsWith(".xml")) { string name = f.Substring(f.LastIndexOf(IO.Path.DirectorySeparatorChar) + 1); name = name.Substring(0, name.LastIndexOf('_')); name = name.Replace('_', ' ').Trim(); if (!cards.ContainsKey(name)) cards.Add(name, f); }
                     t.Nodes.Add(f.Substring(f.LastIndexOf(IO.Path.DirectorySeparatorChar) + 1));
                 }
-                FileLis(d, t);
+                FileList(d, t);
                 if (root != null) root.Nodes.Add(t); else tvRessources.Nodes.Add(t);
                 Application.DoEvents();
             }
