@@ -391,7 +391,7 @@ namespace WADEdit
             }
             // The top node is a folder directly under WADS, so a node path "PACK" > "CARDS" >
             // "X.XML" gives WADS\PACK\CARDS\X.XML.
-            file = ROOT + "\\WADs\\" + node.Text + (file.Length == 0 ? "" : "\\") + file;
+            file = WADS + "\\" + node.Text + (file.Length == 0 ? "" : "\\") + file;
             // A folder node fails this check and the text box keeps its previous content. Bytes
             // are decoded with the system ANSI code page.
             if (System.IO.File.Exists(file))
