@@ -422,7 +422,7 @@ namespace WADEdit
                 // Slots: 0 casting cost, 1 supertype, 2 type, 3 sub type, 4 power, 5 toughness, 6
                 // rarity, 7 to 9 the matching localised texts in file order. Repeated SUPERTYPE,
                 // TYPE and SUB_TYPE elements are joined with ", ".
-                string[] values = new string[10] { null, null, null, null, null, null, null, null, null, null };
+                string[] values = new string[10];
                 txbPath.Text = cards[((ListBox)sender).Items[((ListBox)sender).SelectedIndex].ToString()];
                 XmlTextReader r = new XmlTextReader(cards[((ListBox)sender).Items[((ListBox)sender).SelectedIndex].ToString()]);
                 // Without a resolver, DTDs and external entities named in a card file are not
